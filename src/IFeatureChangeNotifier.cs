@@ -1,0 +1,11 @@
+namespace ELDATOR.Core.FeatureNotifier
+{
+    /// <summary>
+    /// Contract for announcing a named feature switching on or off.
+    /// </summary>
+    public interface IFeatureChangeNotifier
+    {
+        event System.Action<string, bool> FeatureChanged;
+        void NotifyFeatureChanged(string featureNamez, bool state);
+    }
+}
