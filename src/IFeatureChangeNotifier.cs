@@ -6,6 +6,6 @@ namespace ELDATOR.Core.FeatureNotifier
     public interface IFeatureChangeNotifier
     {
         event System.Action<string, bool> FeatureChanged;
-        void NotifyFeatureChanged(string featureNamez, bool state);
+        void NotifyFeatureChanged(string featureName, bool state);
     }
 }
